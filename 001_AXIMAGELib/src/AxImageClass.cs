@@ -276,5 +276,8 @@ namespace AXIMAGELib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-550)]
         public virtual extern void Refresh();
+
+        // Events
+        public virtual extern event _DAxImageEvents_ClickEventHandler Click;
     }
 }

@@ -96,6 +96,15 @@ namespace AXIMAGELib
                 }  // for 
             } // lock(this)
         }  // remove_Click
+
+        /// <summary>
+        /// The interface's Click, joined to the two methods above.
+        /// </summary>
+        event _DAxImageEvents_ClickEventHandler _DAxImageEvents_Event.Click
+        {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
         
         /// <summary>
         /// Only stores the container. No connection point is requested until the first handler is

@@ -495,6 +495,33 @@ namespace RealSvrOcxTcpLib
     }
 
 	/// <summary>
+	/// Coclass interface: `new RealSvrOcxTcp()` creates a RealSvrOcxTcpClass. It carries the GUID
+	/// of the default interface _DRealSvrOcxTcp and adds no members of its own.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("9D2CF0EA-0F41-4665-858D-A292F269C2F9")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(RealSvrOcxTcpClass))]
+	public interface RealSvrOcxTcp : _DRealSvrOcxTcp, _DRealSvrOcxTcpEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// Managed form of _DRealSvrOcxTcpEvents. Adding a handler to one of these events on a COM
+	/// object makes the runtime create the event provider named here.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComEventInterface(typeof(_DRealSvrOcxTcpEvents), typeof(_DRealSvrOcxTcpEvents_EventProvider))]
+	public interface _DRealSvrOcxTcpEvents_Event
+	{
+		event _DRealSvrOcxTcpEvents_OnReceiveGLogDataEventHandler OnReceiveGLogData;
+
+		event _DRealSvrOcxTcpEvents_OnReceiveGLogDataExtendEventHandler OnReceiveGLogDataExtend;
+
+		event _DRealSvrOcxTcpEvents_OnReceiveGLogTextAndImageEventHandler OnReceiveGLogTextAndImage;
+
+		event _DRealSvrOcxTcpEvents_OnReceiveGLogTextEventHandler OnReceiveGLogText;
+	}
+
+	/// <summary>
 	/// Not exposed to COM. Each delegate's parameter list must match the event method of the same
 	/// name exactly, because the sink passes the arguments straight through.
 	/// </summary>
