@@ -2,6 +2,7 @@ namespace Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
     using AXIMAGELib;
     using Stubs;
     using Xunit;
@@ -50,6 +51,21 @@ namespace Tests
             // as a COM object, which the managed stand-in is not.
             Assert.Throws<ArgumentException>(() => events.Click -= handler);
             Assert.Empty(this.control.Cookies);
+        }
+
+        [Fact]
+        public void ProviderNobodyDisposesUnadvisesItsSinksWhenCollected()
+        {
+            this.AddClickAndDropTheProvider();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Empty(this.control.Cookies);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddClickAndDropTheProvider()
+        {
+            this.control.Events<_DAxImageEvents_Event>().Click += () => this.calls.Add("click");
         }
     }
 }

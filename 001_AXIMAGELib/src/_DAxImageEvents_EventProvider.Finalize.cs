@@ -6,10 +6,10 @@ namespace AXIMAGELib
     sealed internal partial class _DAxImageEvents_EventProvider
     {
         /// <summary>
-        /// Called by Dispose: unadvises every sink still held and releases the connection point.
-        /// As cleanup, it lets no exception out.
+        /// The finalizer, which Dispose also reaches by reflection as Finalize: unadvises every
+        /// sink still held and releases the connection point. As cleanup, it lets no exception out.
         /// </summary>
-        void Finalize()
+        ~_DAxImageEvents_EventProvider()
         {
             lock (this)
             {
