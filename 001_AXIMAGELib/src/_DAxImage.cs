@@ -5,11 +5,11 @@ namespace AXIMAGELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so every call goes through IDispatch by DispId.
+    /// Dispatch-only interface (InterfaceIsIDispatch): calls go through IDispatch by DispId.
     /// The DispIds, not the method order or names, must match the control's type library, and
     /// changing one rebinds the call to a different member.
     /// </summary>
-    [TypeLibType((short) 0x1010), Guid("4fed1ac4-6cf3-11d6-bb83-9fdd9223647d"), InterfaceType((short) 2), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("4fed1ac4-6cf3-11d6-bb83-9fdd9223647d"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface _DAxImage
     {
         /// <summary>

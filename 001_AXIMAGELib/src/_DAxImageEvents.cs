@@ -8,7 +8,7 @@ namespace AXIMAGELib
     /// This is the control's outgoing dispatch interface. Event sinks are matched to it by this
     /// GUID and by the DispIds of its members.
     /// </summary>
-    [Guid("4fed1ac5-6cf3-11d6-bb83-9fdd9223647d"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("4fed1ac5-6cf3-11d6-bb83-9fdd9223647d"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _DAxImageEvents
     {
         /// <summary>

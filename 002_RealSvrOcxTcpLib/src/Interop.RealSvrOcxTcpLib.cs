@@ -377,7 +377,7 @@ namespace RealSvrOcxTcpLib
     //Coclass: RealSvrOcxTcpClass
     [global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("FE364B34-C0F4-42FE-8FA1-C8FE62208946")]
-	[global::System.Runtime.InteropServices.TypeLibType(34)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.ComSourceInterfaces("RealSvrOcxTcpLib._DRealSvrOcxTcpEvents\0\0")]
 	public class RealSvrOcxTcpClass : _DRealSvrOcxTcp, RealSvrOcxTcp, _DRealSvrOcxTcpEvents_Event
@@ -433,7 +433,7 @@ namespace RealSvrOcxTcpLib
 	/// above.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(4112)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[global::System.Runtime.InteropServices.Guid("9D2CF0EA-0F41-4665-858D-A292F269C2F9")]
 	public interface _DRealSvrOcxTcp
@@ -470,7 +470,7 @@ namespace RealSvrOcxTcpLib
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("CD0828CA-D5F5-48B4-B07C-93B6545C19F4")]
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DRealSvrOcxTcpEvents
     {
         /// <summary>
