@@ -20,10 +20,10 @@ namespace AXIMAGELib
         /// </summary>
         void Init()
         {
-            IConnectionPoint returnValue = null; 
-            Guid tmp_guid = new Guid(0x4fed1ac5, 0x6cf3, 0x11d6, 0xbb, 0x83, 0x9f, 0xdd, 0x92, 0x23, 0x64, 0x7d);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out returnValue);
-            this.m_ConnectionPoint = (IConnectionPoint)returnValue;
+            IConnectionPoint connectionPoint = null; 
+            Guid eventsGuid = typeof(_DAxImageEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
      
