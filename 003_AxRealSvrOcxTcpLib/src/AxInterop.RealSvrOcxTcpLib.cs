@@ -136,8 +136,7 @@ namespace AxRealSvrOcxTcpLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenNetwork", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.OpenNetwork(anHostPort);
-            return returnValue;
+            return this.ocx.OpenNetwork(anHostPort);
         }
         
         /// <summary>
@@ -148,8 +147,7 @@ namespace AxRealSvrOcxTcpLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseNetwork", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CloseNetwork(anHostPort);
-            return returnValue;
+            return this.ocx.CloseNetwork(anHostPort);
         }
         
         /// <summary>
@@ -160,8 +158,7 @@ namespace AxRealSvrOcxTcpLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendResponse", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendResponse(astrClientIP, anClientPort, astrResponse);
-            return returnValue;
+            return this.ocx.SendResponse(astrClientIP, anClientPort, astrResponse);
         }
         
         /// <summary>
@@ -172,8 +169,7 @@ namespace AxRealSvrOcxTcpLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendRtLogResponseV1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendRtLogResponseV1(astrClientIP, anClientPort, astrResponse);
-            return returnValue;
+            return this.ocx.SendRtLogResponseV1(astrClientIP, anClientPort, astrResponse);
         }
         
         /// <summary>
